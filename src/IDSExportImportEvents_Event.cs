@@ -1,0 +1,45 @@
+#pragma warning disable 1591
+
+namespace torneTec.ProjectExperimentInternalLib5
+{
+    using System.Runtime;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Event facade used by the provider; each add_/remove_ pair maps to one source method through
+    /// a shared DispId.
+    /// </summary>
+    public interface IDSExportImportEvents_Event 
+    {
+        /// <summary>
+        /// An add and its matching remove carry the same DispId because both refer to the same
+        /// event.
+        /// </summary>
+        [DispId(1)]
+        void add_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1);
+        [DispId(1)]
+        void remove_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1);
+        [DispId(2)]
+        void add_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1);
+        [DispId(2)]
+        void remove_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1);
+        [DispId(3)]
+        void add_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1);
+        [DispId(3)]
+        void remove_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1);
+        [DispId(4)]
+        void add_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1);
+        [DispId(4)]
+        void remove_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1);
+        [DispId(5)]
+        void add_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1);
+        [DispId(5)]
+        void remove_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1);
+        [DispId(6)]
+        void add_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1);
+        [DispId(6)]
+        void remove_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1);
+    }
+}
+#pragma warning restore 1591

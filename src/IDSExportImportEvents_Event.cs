@@ -10,6 +10,7 @@ namespace torneTec.ProjectExperimentInternalLib5
     /// Event facade used by the provider; each add_/remove_ pair maps to one source method through
     /// a shared DispId.
     /// </summary>
+    [ComEventInterface(typeof(IDSExportImportEvents), typeof(IDSExportImportEvents_EventProvider))]
     public interface IDSExportImportEvents_Event 
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace torneTec.ProjectExperimentInternalLib5
     [Guid("1C2075E1-7F6A-476A-A854-E5F573899C54")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComSourceInterfaces("torneTec.ProjectExperimentInternalLib5._ProjectExperimentEvents\0dSPACE.ProjectExperimentInternalLib5.IDSProjectManagerEvents\0dSPACE.ProjectExperimentInternalLib5.IDSNavigatorViewEvents\0dSPACE.ProjectExperimentInternalLib5.IDSExportImportEvents\0dSPACE.ProjectExperimentInternalLib5.IDSRecentListEvents\0\0")]
+    [ComSourceInterfaces("torneTec.ProjectExperimentInternalLib5._ProjectExperimentEvents\0torneTec.ProjectExperimentInternalLib5.IDSProjectManagerEvents\0torneTec.ProjectExperimentInternalLib5.IDSNavigatorViewEvents\0torneTec.ProjectExperimentInternalLib5.IDSExportImportEvents\0torneTec.ProjectExperimentInternalLib5.IDSRecentListEvents\0\0")]
     public class ProjectExperimentClass : _ProjectExperiment, ProjectExperiment, _ProjectExperimentEvents_Event, IDSProjectManager5, IDSProjectManagerFeatures, IDSProjectExperimentSupport, IDSProjectManagerEvents_Event, IDSNavigatorViewEvents_Event, IDSExportImportEvents_Event, IDSRecentListEvents_Event
     {
         /// <summary>
@@ -282,5 +282,65 @@ namespace torneTec.ProjectExperimentInternalLib5
         public virtual extern void ProvideCommandsMultipleItems([In][MarshalAs(UnmanagedType.Interface)] IUnknowns Items, [MarshalAs(UnmanagedType.Interface)] out IStrings Commands, [MarshalAs(UnmanagedType.Interface)] out ILongs IDs, [MarshalAs(UnmanagedType.Interface)] out ILongs Keys, out int Default);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CommandMultipleItems([In][MarshalAs(UnmanagedType.Interface)] IUnknowns Items, [In] int CommandID);
+        /// <summary>
+        /// Subscriptions to the source interfaces; the runtime hands each to the event provider of
+        /// its event interface.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler A_1);
     }
 }

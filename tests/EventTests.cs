@@ -38,6 +38,9 @@ public class EventTests
         recent.add_RecentListChanged(handler);
         Fire<IDSRecentListEvents>(s => s.RecentListChanged());
         Assert.Equal(4, calls.Count);
+
+        ((IDisposable)recent).Dispose();
+        Assert.Empty(host.Sinks<IDSRecentListEvents>());
     }
 
     [Fact]

@@ -57,7 +57,7 @@ namespace torneTec.ProjectExperimentInternalLib5 {
                 251,
                 184});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _Guid, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -165,7 +165,7 @@ namespace torneTec.ProjectExperimentInternalLib5 {
                 142,
                 105});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _Guid, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -459,7 +459,7 @@ namespace torneTec.ProjectExperimentInternalLib5 {
                 164,
                 171});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _Guid, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices.ComTypes;
 /// COM interface with IUnknown-only layout, so the native vtable order is the contract: reordering
 /// or inserting methods shifts every later slot.
 /// </summary>
-[ComImport, Guid("0A72C6DE-9EA8-40BB-94A9-01236EC28BE8"), InterfaceType(/*1-InterfaceIsIUnknown */ ComInterfaceType.InterfaceIsIUnknown)]
+[ComImport, Guid("0A72C6DE-9EA8-40BB-94A9-01236EC28BE8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IDSComponentSupport {
     /// <summary>
     /// InternalCall on a ComImport interface makes the runtime dispatch through the COM vtable;

@@ -32,7 +32,7 @@ namespace torneTec.ProjectExperimentInternalLib5
 
             // The connection point and the list are created together, so one being non-null
             // implies the other is too.
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

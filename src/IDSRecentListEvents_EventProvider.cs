@@ -25,7 +25,7 @@ namespace torneTec.ProjectExperimentInternalLib5
 
             // As in the export/import provider, a non-null connection point implies the sink list
             // exists.
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -30,7 +30,6 @@ namespace torneTec.ProjectExperimentInternalLib5
             {
                 m_RecentListChangedDelegate();
             }
-            return;
         }
     }
 }

@@ -17,47 +17,47 @@ namespace torneTec.ProjectExperimentInternalLib5
     public interface IDSProjectManagerEvents_Event
     {
         [DispId(1)]
-        void add_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler A_1);
+        void add_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler eventHandler);
         [DispId(1)]
-        void remove_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler A_1);
+        void remove_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler eventHandler);
         [DispId(2)]
-        void add_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler A_1);
+        void add_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler eventHandler);
         [DispId(2)]
-        void remove_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler A_1);
+        void remove_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler eventHandler);
         [DispId(3)]
-        void add_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler A_1);
+        void add_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler eventHandler);
         [DispId(3)]
-        void remove_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler A_1);
+        void remove_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler eventHandler);
         [DispId(4)]
-        void add_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler A_1);
+        void add_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler eventHandler);
         [DispId(4)]
-        void remove_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler A_1);
+        void remove_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler eventHandler);
     }
 
     [ComEventInterface(typeof(IDSNavigatorViewEvents), typeof(IDSNavigatorViewEvents_EventProvider))]
     public interface IDSNavigatorViewEvents_Event
     {
         [DispId(1)]
-        void add_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler A_1);
+        void add_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler eventHandler);
         [DispId(1)]
-        void remove_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler A_1);
+        void remove_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler eventHandler);
         [DispId(2)]
-        void add_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler A_1);
+        void add_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler eventHandler);
         [DispId(2)]
-        void remove_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler A_1);
+        void remove_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler eventHandler);
         [DispId(3)]
-        void add_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler A_1);
+        void add_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler eventHandler);
         [DispId(3)]
-        void remove_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler A_1);
+        void remove_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler eventHandler);
     }
 
     [ComEventInterface(typeof(IDSRecentListEvents), typeof(IDSRecentListEvents_EventProvider))]
     public interface IDSRecentListEvents_Event
     {
         [DispId(1)]
-        void add_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler A_1);
+        void add_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler eventHandler);
         [DispId(1)]
-        void remove_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler A_1);
+        void remove_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler eventHandler);
     }
 }
 

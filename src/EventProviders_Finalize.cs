@@ -16,8 +16,8 @@ namespace torneTec.ProjectExperimentInternalLib5
             {
                 if (this.m_ConnectionPoint == null)
                     return;
-                foreach (_ProjectExperimentEvents_SinkHelper tmp_SinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                foreach (_ProjectExperimentEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -33,8 +33,8 @@ namespace torneTec.ProjectExperimentInternalLib5
             {
                 if (this.m_ConnectionPoint == null)
                     return;
-                foreach (IDSProjectManagerEvents_SinkHelper tmp_SinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                foreach (IDSProjectManagerEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -50,8 +50,8 @@ namespace torneTec.ProjectExperimentInternalLib5
             {
                 if (this.m_ConnectionPoint == null)
                     return;
-                foreach (IDSNavigatorViewEvents_SinkHelper tmp_SinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                foreach (IDSNavigatorViewEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -67,8 +67,8 @@ namespace torneTec.ProjectExperimentInternalLib5
             {
                 if (this.m_ConnectionPoint == null)
                     return;
-                foreach (IDSExportImportEvents_SinkHelper tmp_SinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                foreach (IDSExportImportEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -84,8 +84,8 @@ namespace torneTec.ProjectExperimentInternalLib5
             {
                 if (this.m_ConnectionPoint == null)
                     return;
-                foreach (IDSRecentListEvents_SinkHelper tmp_SinkHelper in this.m_aEventSinkHelpers)
-                    this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                foreach (IDSRecentListEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;

@@ -18,29 +18,29 @@ namespace torneTec.ProjectExperimentInternalLib5
         /// event.
         /// </summary>
         [DispId(1)]
-        void add_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1);
+        void add_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler eventHandler);
         [DispId(1)]
-        void remove_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1);
+        void remove_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler eventHandler);
         [DispId(2)]
-        void add_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1);
+        void add_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler eventHandler);
         [DispId(2)]
-        void remove_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1);
+        void remove_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler eventHandler);
         [DispId(3)]
-        void add_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1);
+        void add_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler eventHandler);
         [DispId(3)]
-        void remove_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1);
+        void remove_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler eventHandler);
         [DispId(4)]
-        void add_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1);
+        void add_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler eventHandler);
         [DispId(4)]
-        void remove_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1);
+        void remove_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler eventHandler);
         [DispId(5)]
-        void add_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1);
+        void add_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler eventHandler);
         [DispId(5)]
-        void remove_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1);
+        void remove_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler eventHandler);
         [DispId(6)]
-        void add_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1);
+        void add_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler eventHandler);
         [DispId(6)]
-        void remove_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1);
+        void remove_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler eventHandler);
     }
 }
 #pragma warning restore 1591

@@ -23,20 +23,20 @@ namespace torneTec.ProjectExperimentInternalLib5
         
         private void Init()
         {
-            IConnectionPoint tmp_ConnectionPoint = null;
+            IConnectionPoint pConnectionPoint = null;
             // Byte form of the IDSExportImportEvents interface id, with the first three fields
             // little-endian; it must stay equal to that interface's Guid attribute.
-            Guid tmp_Guid = new Guid(new Byte[] {0xd1, 0x7f, 0x03,0xed, 0xfc, 0xb7, 0xae, 0x48, 0xb6, 0x3d, 0x93, 0x35, 0x45, 0xcd, 0x8e,0xaa});
+            Guid _Guid = new Guid(new Byte[] {0xd1, 0x7f, 0x03,0xed, 0xfc, 0xb7, 0xae, 0x48, 0xb6, 0x3d, 0x93, 0x35, 0x45, 0xcd, 0x8e,0xaa});
 
-            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
+            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _Guid, out pConnectionPoint);
 
             // The connection point and the list are created together, so one being non-null
             // implies the other is too.
-            this.m_ConnectionPoint = tmp_ConnectionPoint;
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1)
+        public void add_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler eventHandler)
         {
             lock (this)
             {
@@ -44,15 +44,15 @@ namespace torneTec.ProjectExperimentInternalLib5
                 // last unsubscription has torn it down.
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = new IDSExportImportEvents_SinkHelper();
-                int tmp_Cookie;
+                IDSExportImportEvents_SinkHelper eventSink = new IDSExportImportEvents_SinkHelper();
+                int dwCookie;
 
                 // Each subscription gets its own advised sink, so the same delegate added twice is
                 // called twice and needs two removals.
-                this.m_ConnectionPoint.Advise(tmp_IDSExportImportEvents_SinkHelper, out tmp_Cookie);
-                tmp_IDSExportImportEvents_SinkHelper.m_dwCookie = tmp_Cookie;
-                tmp_IDSExportImportEvents_SinkHelper.m_PrepareSelectionListDelegate = A_1;
-                this.m_aEventSinkHelpers.Add(tmp_IDSExportImportEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(eventSink, out dwCookie);
+                eventSink.m_dwCookie = dwCookie;
+                eventSink.m_PrepareSelectionListDelegate = eventHandler;
+                this.m_aEventSinkHelpers.Add(eventSink);
             }
         }
 
@@ -60,36 +60,36 @@ namespace torneTec.ProjectExperimentInternalLib5
         /// Removes only the first sink whose delegate is equal; a delegate that was never added
         /// does nothing.
         /// </summary>
-        public void remove_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1)
+        public void remove_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_aEventSinkHelpers == null)
                     return;
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int numSinks = this.m_aEventSinkHelpers.Count;
 
-                for (int tmp_Idx = 0; tmp_Idx < tmp_Count; tmp_Idx++)
+                for (int i = 0; i < numSinks; i++)
                 {
-                    IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_Idx]);
+                    IDSExportImportEvents_SinkHelper sink = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[i]);
 
                     // The null check skips sinks of other events, which share this list but leave
                     // this delegate field empty.
-                    if (tmp_IDSExportImportEvents_SinkHelper.m_PrepareSelectionListDelegate != null && A_1.Equals(tmp_IDSExportImportEvents_SinkHelper.m_PrepareSelectionListDelegate))
+                    if (sink.m_PrepareSelectionListDelegate != null && eventHandler.Equals(sink.m_PrepareSelectionListDelegate))
                     {
-                        this.m_aEventSinkHelpers.RemoveAt(tmp_Idx);
+                        this.m_aEventSinkHelpers.RemoveAt(i);
                         // The cookie from Advise is the only handle for detaching this sink from
                         // the source.
-                        this.m_ConnectionPoint.Unadvise(tmp_IDSExportImportEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     
-                        // tmp_Count was read before RemoveAt, so a value of 1 means the list is
+                        // numSinks was read before RemoveAt, so a value of 1 means the list is
                         // now empty and the connection point is released.
-                        if (tmp_Count <= 1)
+                        if (numSinks <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
-                        // The break is required: after RemoveAt the indexes shift and tmp_Count is
+                        // The break is required: after RemoveAt the indexes shift and numSinks is
                         // out of date.
                         break;
                     }
@@ -97,40 +97,40 @@ namespace torneTec.ProjectExperimentInternalLib5
             }
         }
 
-        public void add_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1)
+        public void add_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = new IDSExportImportEvents_SinkHelper();
-                int tmp_Cookie;
+                IDSExportImportEvents_SinkHelper eventSink = new IDSExportImportEvents_SinkHelper();
+                int dwCookie;
 
-                this.m_ConnectionPoint.Advise(tmp_IDSExportImportEvents_SinkHelper, out tmp_Cookie);
-                tmp_IDSExportImportEvents_SinkHelper.m_dwCookie = tmp_Cookie;
-                tmp_IDSExportImportEvents_SinkHelper.m_FinalizeItemListDelegate = A_1;
-                this.m_aEventSinkHelpers.Add(tmp_IDSExportImportEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(eventSink, out dwCookie);
+                eventSink.m_dwCookie = dwCookie;
+                eventSink.m_FinalizeItemListDelegate = eventHandler;
+                this.m_aEventSinkHelpers.Add(eventSink);
             }
         }
 
-        public void remove_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1)
+        public void remove_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_aEventSinkHelpers == null)
                     return;
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int numSinks = this.m_aEventSinkHelpers.Count;
 
-                for (int tmp_Idx = 0; tmp_Idx < tmp_Count; tmp_Idx++)
+                for (int i = 0; i < numSinks; i++)
                 {
-                    IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_Idx]);
+                    IDSExportImportEvents_SinkHelper sink = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[i]);
 
-                    if (tmp_IDSExportImportEvents_SinkHelper.m_FinalizeItemListDelegate != null && A_1.Equals(tmp_IDSExportImportEvents_SinkHelper.m_FinalizeItemListDelegate))
+                    if (sink.m_FinalizeItemListDelegate != null && eventHandler.Equals(sink.m_FinalizeItemListDelegate))
                     {
-                        this.m_aEventSinkHelpers.RemoveAt(tmp_Idx);
-                        this.m_ConnectionPoint.Unadvise(tmp_IDSExportImportEvents_SinkHelper.m_dwCookie);
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     
-                        if (tmp_Count <= 1)
+                        if (numSinks <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -142,40 +142,40 @@ namespace torneTec.ProjectExperimentInternalLib5
             }
         }
 
-        public void add_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1)
+        public void add_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = new IDSExportImportEvents_SinkHelper();
-                int tmp_Cookie;
+                IDSExportImportEvents_SinkHelper eventSink = new IDSExportImportEvents_SinkHelper();
+                int dwCookie;
 
-                this.m_ConnectionPoint.Advise(tmp_IDSExportImportEvents_SinkHelper, out tmp_Cookie);
-                tmp_IDSExportImportEvents_SinkHelper.m_dwCookie = tmp_Cookie;
-                tmp_IDSExportImportEvents_SinkHelper.m_PreImportItemDelegate = A_1;
-                this.m_aEventSinkHelpers.Add(tmp_IDSExportImportEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(eventSink, out dwCookie);
+                eventSink.m_dwCookie = dwCookie;
+                eventSink.m_PreImportItemDelegate = eventHandler;
+                this.m_aEventSinkHelpers.Add(eventSink);
             }
         }
 
-        public void remove_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1)
+        public void remove_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_aEventSinkHelpers == null)
                     return;
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int numSinks = this.m_aEventSinkHelpers.Count;
 
-                for (int tmp_Idx = 0; tmp_Idx < tmp_Count; tmp_Idx++)
+                for (int i = 0; i < numSinks; i++)
                 {
-                    IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_Idx]);
+                    IDSExportImportEvents_SinkHelper sink = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[i]);
 
-                    if (tmp_IDSExportImportEvents_SinkHelper.m_PreImportItemDelegate != null && A_1.Equals(tmp_IDSExportImportEvents_SinkHelper.m_PreImportItemDelegate))
+                    if (sink.m_PreImportItemDelegate != null && eventHandler.Equals(sink.m_PreImportItemDelegate))
                     {
-                        this.m_aEventSinkHelpers.RemoveAt(tmp_Idx);
-                        this.m_ConnectionPoint.Unadvise(tmp_IDSExportImportEvents_SinkHelper.m_dwCookie);
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     
-                        if (tmp_Count <= 1)
+                        if (numSinks <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -187,40 +187,40 @@ namespace torneTec.ProjectExperimentInternalLib5
             }
         }
 
-        public void add_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1)
+        public void add_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = new IDSExportImportEvents_SinkHelper();
-                int tmp_Cookie;
+                IDSExportImportEvents_SinkHelper eventSink = new IDSExportImportEvents_SinkHelper();
+                int dwCookie;
 
-                this.m_ConnectionPoint.Advise(tmp_IDSExportImportEvents_SinkHelper, out tmp_Cookie);
-                tmp_IDSExportImportEvents_SinkHelper.m_dwCookie = tmp_Cookie;
-                tmp_IDSExportImportEvents_SinkHelper.m_PostImportItemDelegate = A_1;
-                this.m_aEventSinkHelpers.Add(tmp_IDSExportImportEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(eventSink, out dwCookie);
+                eventSink.m_dwCookie = dwCookie;
+                eventSink.m_PostImportItemDelegate = eventHandler;
+                this.m_aEventSinkHelpers.Add(eventSink);
             }
         }
 
-        public void remove_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1)
+        public void remove_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_aEventSinkHelpers == null)
                     return;
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int numSinks = this.m_aEventSinkHelpers.Count;
 
-                for (int tmp_Idx = 0; tmp_Idx < tmp_Count; tmp_Idx++)
+                for (int i = 0; i < numSinks; i++)
                 {
-                    IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_Idx]);
+                    IDSExportImportEvents_SinkHelper sink = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[i]);
 
-                    if (tmp_IDSExportImportEvents_SinkHelper.m_PostImportItemDelegate != null && A_1.Equals(tmp_IDSExportImportEvents_SinkHelper.m_PostImportItemDelegate))
+                    if (sink.m_PostImportItemDelegate != null && eventHandler.Equals(sink.m_PostImportItemDelegate))
                     {
-                        this.m_aEventSinkHelpers.RemoveAt(tmp_Idx);
-                        this.m_ConnectionPoint.Unadvise(tmp_IDSExportImportEvents_SinkHelper.m_dwCookie);
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     
-                        if (tmp_Count <= 1)
+                        if (numSinks <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -232,40 +232,40 @@ namespace torneTec.ProjectExperimentInternalLib5
             }
         }
 
-        public void add_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1)
+        public void add_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = new IDSExportImportEvents_SinkHelper();
-                int tmp_Cookie;
+                IDSExportImportEvents_SinkHelper eventSink = new IDSExportImportEvents_SinkHelper();
+                int dwCookie;
 
-                this.m_ConnectionPoint.Advise(tmp_IDSExportImportEvents_SinkHelper, out tmp_Cookie);
-                tmp_IDSExportImportEvents_SinkHelper.m_dwCookie = tmp_Cookie;
-                tmp_IDSExportImportEvents_SinkHelper.m_SaveExportInformationDelegate = A_1;
-                this.m_aEventSinkHelpers.Add(tmp_IDSExportImportEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(eventSink, out dwCookie);
+                eventSink.m_dwCookie = dwCookie;
+                eventSink.m_SaveExportInformationDelegate = eventHandler;
+                this.m_aEventSinkHelpers.Add(eventSink);
             }
         }
 
-        public void remove_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1)
+        public void remove_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_aEventSinkHelpers == null)
                     return;
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int numSinks = this.m_aEventSinkHelpers.Count;
 
-                for (int tmp_Idx = 0; tmp_Idx < tmp_Count; tmp_Idx++)
+                for (int i = 0; i < numSinks; i++)
                 {
-                    IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_Idx]);
+                    IDSExportImportEvents_SinkHelper sink = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[i]);
 
-                    if (tmp_IDSExportImportEvents_SinkHelper.m_SaveExportInformationDelegate != null && A_1.Equals(tmp_IDSExportImportEvents_SinkHelper.m_SaveExportInformationDelegate))
+                    if (sink.m_SaveExportInformationDelegate != null && eventHandler.Equals(sink.m_SaveExportInformationDelegate))
                     {
-                        this.m_aEventSinkHelpers.RemoveAt(tmp_Idx);
-                        this.m_ConnectionPoint.Unadvise(tmp_IDSExportImportEvents_SinkHelper.m_dwCookie);
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     
-                        if (tmp_Count <= 1)
+                        if (numSinks <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -277,40 +277,40 @@ namespace torneTec.ProjectExperimentInternalLib5
             }
         }
 
-        public void add_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1)
+        public void add_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = new IDSExportImportEvents_SinkHelper();
-                int tmp_Cookie;
+                IDSExportImportEvents_SinkHelper eventSink = new IDSExportImportEvents_SinkHelper();
+                int dwCookie;
 
-                this.m_ConnectionPoint.Advise(tmp_IDSExportImportEvents_SinkHelper, out tmp_Cookie);
-                tmp_IDSExportImportEvents_SinkHelper.m_dwCookie = tmp_Cookie;
-                tmp_IDSExportImportEvents_SinkHelper.m_ReadExportInformationDelegate = A_1;
-                this.m_aEventSinkHelpers.Add(tmp_IDSExportImportEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(eventSink, out dwCookie);
+                eventSink.m_dwCookie = dwCookie;
+                eventSink.m_ReadExportInformationDelegate = eventHandler;
+                this.m_aEventSinkHelpers.Add(eventSink);
             }
         }
 
-        public void remove_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1)
+        public void remove_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_aEventSinkHelpers == null)
                     return;
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int numSinks = this.m_aEventSinkHelpers.Count;
 
-                for (int tmp_Idx = 0; tmp_Idx < tmp_Count; tmp_Idx++)
+                for (int i = 0; i < numSinks; i++)
                 {
-                    IDSExportImportEvents_SinkHelper tmp_IDSExportImportEvents_SinkHelper = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_Idx]);
+                    IDSExportImportEvents_SinkHelper sink = (IDSExportImportEvents_SinkHelper)(this.m_aEventSinkHelpers[i]);
 
-                    if (tmp_IDSExportImportEvents_SinkHelper.m_ReadExportInformationDelegate != null && A_1.Equals(tmp_IDSExportImportEvents_SinkHelper.m_ReadExportInformationDelegate))
+                    if (sink.m_ReadExportInformationDelegate != null && eventHandler.Equals(sink.m_ReadExportInformationDelegate))
                     {
-                        this.m_aEventSinkHelpers.RemoveAt(tmp_Idx);
-                        this.m_ConnectionPoint.Unadvise(tmp_IDSExportImportEvents_SinkHelper.m_dwCookie);
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     
-                        if (tmp_Count <= 1)
+                        if (numSinks <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -322,10 +322,10 @@ namespace torneTec.ProjectExperimentInternalLib5
             }
         }
         
-        public IDSExportImportEvents_EventProvider(object A_1)
+        public IDSExportImportEvents_EventProvider(object objectWithConnectionPoints)
         {
             // The cast fails at once if the object is not a connection point container.
-            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)A_1, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)objectWithConnectionPoints, false);
         }
 
         public void Dispose()

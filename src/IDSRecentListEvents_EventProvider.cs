@@ -16,59 +16,59 @@ namespace torneTec.ProjectExperimentInternalLib5
         
         private void Init()
         {
-            IConnectionPoint tmp_ConnectionPoint = null;
+            IConnectionPoint pConnectionPoint = null;
             // Byte form of the recent-list events interface id; the first three fields are
             // little-endian.
-            Guid tmp_Guid = new Guid(new Byte[] {0xc, 0xc1, 0xa7,0x6e, 0xb0, 0x6, 0x7d, 0x4e, 0x90, 0xba, 0xac, 0xa4, 0xe3, 0xa6, 0xa4,0xb4});
+            Guid _Guid = new Guid(new Byte[] {0xc, 0xc1, 0xa7,0x6e, 0xb0, 0x6, 0x7d, 0x4e, 0x90, 0xba, 0xac, 0xa4, 0xe3, 0xa6, 0xa4,0xb4});
 
-            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
+            ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref _Guid, out pConnectionPoint);
 
             // As in the export/import provider, a non-null connection point implies the sink list
             // exists.
-            this.m_ConnectionPoint = tmp_ConnectionPoint;
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler A_1)
+        public void add_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
-                IDSRecentListEvents_SinkHelper tmp_IDSRecentListEvents_SinkHelper = new IDSRecentListEvents_SinkHelper();
-                int tmp_Cookie;
+                IDSRecentListEvents_SinkHelper eventSink = new IDSRecentListEvents_SinkHelper();
+                int dwCookie;
 
                 // One advise per delegate; adding the same handler twice gives two callbacks.
-                this.m_ConnectionPoint.Advise(tmp_IDSRecentListEvents_SinkHelper, out tmp_Cookie);
-                tmp_IDSRecentListEvents_SinkHelper.m_dwCookie = tmp_Cookie;
-                tmp_IDSRecentListEvents_SinkHelper.m_RecentListChangedDelegate = A_1;
-                this.m_aEventSinkHelpers.Add(tmp_IDSRecentListEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(eventSink, out dwCookie);
+                eventSink.m_dwCookie = dwCookie;
+                eventSink.m_RecentListChangedDelegate = eventHandler;
+                this.m_aEventSinkHelpers.Add(eventSink);
             }
         }
 
         /// <summary>
         /// Only the first sink with an equal delegate is removed and unadvised.
         /// </summary>
-        public void remove_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler A_1)
+        public void remove_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler eventHandler)
         {
             lock (this)
             {
                 if (this.m_aEventSinkHelpers == null)
                     return;
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int numSinks = this.m_aEventSinkHelpers.Count;
 
-                for (int tmp_Idx = 0; tmp_Idx < tmp_Count; tmp_Idx++)
+                for (int i = 0; i < numSinks; i++)
                 {
-                    IDSRecentListEvents_SinkHelper tmp_IDSRecentListEvents_SinkHelper = (IDSRecentListEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_Idx]);
+                    IDSRecentListEvents_SinkHelper sink = (IDSRecentListEvents_SinkHelper)(this.m_aEventSinkHelpers[i]);
 
-                    if (tmp_IDSRecentListEvents_SinkHelper.m_RecentListChangedDelegate != null && A_1.Equals(tmp_IDSRecentListEvents_SinkHelper.m_RecentListChangedDelegate))
+                    if (sink.m_RecentListChangedDelegate != null && eventHandler.Equals(sink.m_RecentListChangedDelegate))
                     {
-                        this.m_aEventSinkHelpers.RemoveAt(tmp_Idx);
-                        this.m_ConnectionPoint.Unadvise(tmp_IDSRecentListEvents_SinkHelper.m_dwCookie);
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     
                         // The count was taken before removal, so 1 means this was the last sink
                         // and the connection point is released.
-                        if (tmp_Count <= 1)
+                        if (numSinks <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -81,9 +81,9 @@ namespace torneTec.ProjectExperimentInternalLib5
             }
         }
         
-        public IDSRecentListEvents_EventProvider(object A_1)
+        public IDSRecentListEvents_EventProvider(object objectWithConnectionPoints)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)A_1, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)objectWithConnectionPoints, false);
         }
 
         /// <summary>

@@ -287,60 +287,60 @@ namespace torneTec.ProjectExperimentInternalLib5
         /// its event interface.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler A_1);
+        public virtual extern void add_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler A_1);
+        public virtual extern void remove_ProjectUpdating(IDSProjectManagerEvents_ProjectUpdatingEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler A_1);
+        public virtual extern void add_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler A_1);
+        public virtual extern void remove_ProjectUpdated(IDSProjectManagerEvents_ProjectUpdatedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler A_1);
+        public virtual extern void add_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler A_1);
+        public virtual extern void remove_ExperimentUpdating(IDSProjectManagerEvents_ExperimentUpdatingEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler A_1);
+        public virtual extern void add_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler A_1);
+        public virtual extern void remove_ExperimentUpdated(IDSProjectManagerEvents_ExperimentUpdatedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler A_1);
+        public virtual extern void add_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler A_1);
+        public virtual extern void remove_ViewUpdating(IDSNavigatorViewEvents_ViewUpdatingEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler A_1);
+        public virtual extern void add_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler A_1);
+        public virtual extern void remove_ViewUpdated(IDSNavigatorViewEvents_ViewUpdatedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler A_1);
+        public virtual extern void add_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler A_1);
+        public virtual extern void remove_ViewLocked(IDSNavigatorViewEvents_ViewLockedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1);
+        public virtual extern void add_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler A_1);
+        public virtual extern void remove_PrepareSelectionList(IDSExportImportEvents_PrepareSelectionListEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1);
+        public virtual extern void add_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler A_1);
+        public virtual extern void remove_FinalizeItemList(IDSExportImportEvents_FinalizeItemListEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1);
+        public virtual extern void add_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler A_1);
+        public virtual extern void remove_PreImportItem(IDSExportImportEvents_PreImportItemEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1);
+        public virtual extern void add_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler A_1);
+        public virtual extern void remove_PostImportItem(IDSExportImportEvents_PostImportItemEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1);
+        public virtual extern void add_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler A_1);
+        public virtual extern void remove_SaveExportInformation(IDSExportImportEvents_SaveExportInformationEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1);
+        public virtual extern void add_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler A_1);
+        public virtual extern void remove_ReadExportInformation(IDSExportImportEvents_ReadExportInformationEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler A_1);
+        public virtual extern void add_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler eventHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler A_1);
+        public virtual extern void remove_RecentListChanged(IDSRecentListEvents_RecentListChangedEventHandler eventHandler);
     }
 }
